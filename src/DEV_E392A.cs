@@ -145,29 +145,29 @@ namespace Brilator.FaceID
             {
                 // A new list is built on every read, so callers may modify the result without
                 // affecting later reads or other device types.
-                List<string> temp = new List<string>();
+                List<string> commands = new List<string>();
                 // Basic commands always come first; the optional groups are appended after them in
                 // a fixed order, so the index of a command depends on which flags are true.
-                temp.AddRange(DeviceRelated.BasicOperation);
+                commands.AddRange(DeviceRelated.BasicOperation);
 
                 if (this.CanReceivePic)
                 {
-                    temp.AddRange(DeviceRelated.PictureOperation);
+                    commands.AddRange(DeviceRelated.PictureOperation);
                 }
 
                 if (this.CanSetPassword)
                 {
-                    temp.AddRange(DeviceRelated.CypherCommunication);
+                    commands.AddRange(DeviceRelated.CypherCommunication);
                 }
 
                 // CanSupportAdvancedCmd is always false here, so AdvancedOperation commands are
                 // never included for this model.
                 if (this.CanSupportAdvancedCmd)
                 {
-                    temp.AddRange(DeviceRelated.AdvancedOperation);
+                    commands.AddRange(DeviceRelated.AdvancedOperation);
                 }
 
-                return temp;
+                return commands;
             }
         }
 
